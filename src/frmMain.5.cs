@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Drarono.UI.Icons;
-using Drarono.Logic;
-using Drarono.Properties;
 
 
 namespace Drarono

@@ -5,9 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
 using Drarono.Forms;
-using Drarono.Lang;
 using Drarono.Devices;
-using Drarono.Settings;
 
 namespace Drarono
 {
