@@ -120,11 +120,7 @@ namespace Drarono.Tests
 
             Get<MaskedTextBox>(form, "phoneNumber1Remote1").Text = "+420 603 111 333";
             Get<TextBox>(form, "smsText4Remote1").Text = "Hotovo";
-            ObjectsCollection written = new ObjectsCollection();
-            written.objectIn = (ObjectIn[]) Call(form, "FillIn");
-            written.objectOut = (ObjectOut[]) Call(form, "FillOut");
-            written.objectStd = (ObjectStd[]) Call(form, "FillStd");
-            written.objectStd2 = (ObjectStd2[]) Call(form, "FillStd2");
+            ObjectsCollection written = FromForm(form);
             Set(form, "m_verify", written);
             Set(form, "m_VerifyRead", true);
             foreach (string sms in new[] { "Hotovo", "Jinak" })
@@ -138,6 +134,19 @@ namespace Drarono.Tests
                     Answer(DialogResult.OK, delegate { Receive(form, DeviceReadState.GetSMSAD1, "GetSMSA_D:", reply.FormatPacketSMS()); }));
             }
             form.Close();
+        }
+
+        /// <summary>
+        /// The form's values as the write and the export take them.
+        /// </summary>
+        private static ObjectsCollection FromForm(frmMain form)
+        {
+            ObjectsCollection oc = new ObjectsCollection();
+            oc.objectIn = (ObjectIn[]) Call(form, "FillIn");
+            oc.objectOut = (ObjectOut[]) Call(form, "FillOut");
+            oc.objectStd = (ObjectStd[]) Call(form, "FillStd");
+            oc.objectStd2 = (ObjectStd2[]) Call(form, "FillStd2");
+            return oc;
         }
 
         private static object SettingCopy(ObjectsCollection oc)
@@ -207,11 +216,7 @@ namespace Drarono.Tests
             Get<NumericUpDown>(form, "numericLowTermostatStd").Value = -5.5m;
             Get<TextBox>(form, "codeForCreditStd").Text = "*104#";
             Get<TextBox>(form, "deviceNameTextStd").Text = "Chata";
-            ObjectsCollection exported = new ObjectsCollection();
-            exported.objectIn = (ObjectIn[]) Call(form, "FillIn");
-            exported.objectOut = (ObjectOut[]) Call(form, "FillOut");
-            exported.objectStd = (ObjectStd[]) Call(form, "FillStd");
-            exported.objectStd2 = (ObjectStd2[]) Call(form, "FillStd2");
+            ObjectsCollection exported = FromForm(form);
             ObjectsCollection imported = (ObjectsCollection) SettingCopy(exported);
 
             Click(form, "toolButtonDefaults_Click");
