@@ -58,11 +58,12 @@ namespace Drarono
                         {
                             if ((def.Type & AIType.aiDecPoint) == AIType.aiDecPoint)
                             {
-                                // For decimal-point codes, the digit right after the code gives
-                                // the number of decimal places.
-                                decimalChar = barcode[valueStart++];
-                                if (barcode.Length >= (valueStart + def.MaxLen))
+                                // The decimal-count digit and the value must both be there.
+                                if (barcode.Length > (valueStart + def.MaxLen))
                                 {
+                                    // For decimal-point codes, the digit right after the code
+                                    // gives the number of decimal places.
+                                    decimalChar = barcode[valueStart++];
                                     digits = barcode.Substring(valueStart, def.MaxLen);
                                     // Example: "3102" followed by "001250" gives 2 decimals, so
                                     // 1250 / 100 = 12.5, formatted as "12.50". The decimal

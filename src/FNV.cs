@@ -17,7 +17,7 @@ namespace Drarono
         public FNV(int bits)
         {
             this.shift = 0x20 - bits;
-            this.mask = (((uint) 1) << this.shift) - 1;
+            this.mask = (((uint) 1) << bits) - 1;
         }
 
         public uint ComputeHash(byte[] data)

@@ -24,7 +24,7 @@ namespace Drarono
                 {
                     XmlSerializer serializer = new XmlSerializer(data.GetType());
                     FileStream stream;
-                    using (stream = File.Open(dataFile, FileMode.Open))
+                    using (stream = File.OpenRead(dataFile))
                     {
                         TextReader reader;
                         using (reader = new StreamReader(stream, Encoding.UTF8))
@@ -52,7 +52,7 @@ namespace Drarono
                 if (File.Exists(configFile))
                 {
                     XmlSerializer serializer = new XmlSerializer(this.m_setting.GetType());
-                    using (FileStream stream = File.Open(configFile, FileMode.Open))
+                    using (FileStream stream = File.OpenRead(configFile))
                     {
                         using (TextReader reader = new StreamReader(stream, Encoding.UTF8))
                         {

@@ -117,8 +117,9 @@ namespace Drarono
                 SetDefaults();
 
             }
-            catch
+            catch (Exception exp)
             {
+                MessageBox.Show(this, exp.Message, this.Text);
             }
             finally
             {
@@ -178,18 +179,21 @@ namespace Drarono
         }
 
         /// <summary>
-        /// Settings are saved before the port is closed. Any failure is swallowed so that the form
-        /// still closes.
+        /// Settings are saved before the port is closed. A failed save is swallowed so that the
+        /// form still closes, and the port is closed either way.
         /// </summary>
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
                 m_setting.Save();
-                m_com.Close();
             }
             catch
             {
+            }
+            finally
+            {
+                m_com.Close();
             }
         }
 

@@ -404,8 +404,9 @@ namespace Drarono
                 propertyOption4In5.Checked = fm.Check[3];
                
 			}
-			catch
+			catch (Exception exp)
 			{
+				MessageBox.Show(this, exp.Message, this.Text);
 			}
 		}
 
@@ -475,7 +476,7 @@ namespace Drarono
 
 		/// <summary>
 		/// Writes three ObjectOut entries back into the output tabs. As in FormFillIn, an exception
-		/// leaves the tabs partly updated and is swallowed.
+		/// leaves the tabs partly updated and is shown.
 		/// </summary>
 		private void FormFillOut(ObjectOut[] mm)
 		{
@@ -525,8 +526,9 @@ namespace Drarono
 				timeEnabledOut3.Checked = fm.Check[0];
 				speakerEnabledOut3.Checked = fm.Check[1];
 			}
-			catch
+			catch (Exception exp)
 			{
+				MessageBox.Show(this, exp.Message, this.Text);
 			}
 		}
 
@@ -619,8 +621,8 @@ namespace Drarono
 		}
 
 		/// <summary>
-		/// Writes the single general-settings object back to the form. Any failure is swallowed,
-		/// and the controls after the failing line keep their old values.
+		/// Writes the single general-settings object back to the form. Any failure is shown, and
+		/// the controls after the failing line keep their old values.
 		/// </summary>
 		private void FormFillStd(ObjectStd[] mm)
 		{
@@ -708,8 +710,9 @@ namespace Drarono
                     creditTextStd.Text = fm.ActualCredit.ToString();
                 }
 			}
-			catch
+			catch (Exception exp)
 			{
+				MessageBox.Show(this, exp.Message, this.Text);
 			}
 		}
 
@@ -741,7 +744,7 @@ namespace Drarono
         }
 
         /// <summary>
-        /// Writes the remote-control object back to the form. A failure is swallowed and leaves the
+        /// Writes the remote-control object back to the form. A failure is shown and leaves the
         /// remaining controls unchanged.
         /// </summary>
         private void FormFillStd2(ObjectStd2[] mm)
@@ -763,8 +766,9 @@ namespace Drarono
                 speakerEnabled3Remote1.Checked = fm.Check[2];
 
             }
-            catch
+            catch (Exception exp)
             {
+                MessageBox.Show(this, exp.Message, this.Text);
             }
         }
 

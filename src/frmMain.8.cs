@@ -86,9 +86,8 @@ namespace Drarono
 
         /// <summary>
         /// Adds each number in its normalised form from FormatPhoneNumber2 and skips empty results.
-        /// On a duplicate it either stops the whole array at that point when onlyadd is true, or
-        /// throws when it is false. The exception carries no message, and the caller only uses it
-        /// as a signal.
+        /// On a duplicate it either skips that number when onlyadd is true, or throws when it is
+        /// false. The exception carries no message, and the caller only uses it as a signal.
         /// </summary>
         private void AddPhoneNumberToCollection(SortedList<string, string> col, string[] phoneNumbers, bool onlyadd)
         {
@@ -101,7 +100,7 @@ namespace Drarono
                 if (col.ContainsKey(format))
                 {
                     if (true == onlyadd)
-                        break;
+                        continue;
 
                     throw (new Exception());
                 }
@@ -112,8 +111,8 @@ namespace Drarono
         }
 
         /// <summary>
-        /// The output numbers are added with onlyadd set, so a number repeated there stops that
-        /// array without an error. The objectStd2 numbers are added last without it, so only a
+        /// The output numbers are added with onlyadd set, so a number repeated there is skipped
+        /// without an error. The objectStd2 numbers are added last without it, so only a
         /// number that clashes with an output number, or repeats within objectStd2, rejects the
         /// save. The initial capacity of 12 only sizes the list and does not limit it.
         /// </summary>

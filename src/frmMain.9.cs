@@ -105,14 +105,15 @@ namespace Drarono
       catch (Exception exception)
       {
         MessageBox.Show(this, exception.Message, base.Text);
+        return;
       }
       finally
       {
-        // The info form is hidden and the saved message is shown after both success and a caught
-        // error.
+        // The info form is hidden after both success and a caught error. The saved message
+        // below is shown only when the write went out.
         this.HideInforForm();
-        MessageBox.Show(this, this.m_language.FormatMessage("#MessageDateTimeSaved"), base.Text);
       }
+      MessageBox.Show(this, this.m_language.FormatMessage("#MessageDateTimeSaved"), base.Text);
     }
 
     private void btSaveUserPassword_Click(object sender, EventArgs e)
@@ -475,31 +476,23 @@ namespace Drarono
     {
       using (frmPasswordLock lock2 = new frmPasswordLock(this.m_language, true))
       {
-        // Privileges stay at Check while the dialog is open. They are raised to ServiceUser only
-        // on the local match below; otherwise they are raised after the device answers.
+        // Privileges stay at Check while the dialog is open. They are raised only after the
+        // device answers the password check.
         this.m_com.UserPrivilegies = FTDIUserPrivilegies.Check;
         if (DialogResult.OK == lock2.ShowDialog(this))
         {
-          if (lock2.Password == "g009")
+          this.ShowInfoForm(string.Empty, 4000, false);
+          this.m_com.StateObject.Reset();
+          // Every password slot is filled with the entered text, so the service-password packet
+          // built from index 3 carries the entry the device is asked to check.
+          for (int i = 0; i < this.m_save.objectStd[0].Password.Length; i++)
           {
-            this.m_com.UserPrivilegies = FTDIUserPrivilegies.ServiceUser;
-            this.EnabledDisabled();
+            this.m_save.objectStd[0].Password[i] = lock2.Password;
           }
-          else
-          {
-            this.ShowInfoForm(string.Empty, 4000, false);
-            this.m_com.StateObject.Reset();
-            // Every password slot is filled with the entered text, so the service-password packet
-            // built from index 3 carries the entry the device is asked to check.
-            for (int i = 0; i < this.m_save.objectStd[0].Password.Length; i++)
-            {
-              this.m_save.objectStd[0].Password[i] = lock2.Password;
-            }
-            // The read state must be set before Write so the response handler treats the reply as
-            // a password check and not as a password change.
-            this.m_readState = DeviceReadState.CheckServicePassword;
-            this.m_com.Write("SetServisPass:", this.m_save.objectStd[0].FormatPacketPassword(3));
-          }
+          // The read state must be set before Write so the response handler treats the reply as
+          // a password check and not as a password change.
+          this.m_readState = DeviceReadState.CheckServicePassword;
+          this.m_com.Write("SetServisPass:", this.m_save.objectStd[0].FormatPacketPassword(3));
         }
         else
         {

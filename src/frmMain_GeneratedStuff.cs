@@ -590,6 +590,7 @@ namespace Drarono
             phoneNumber1Book1.Size = new System.Drawing.Size(117, 20);
             phoneNumber1Book1.TabIndex = 3;
             phoneNumber1Book1.TextChanged += new System.EventHandler(phoneBook_Changed);
+            phoneNumber1Book1.Click += new System.EventHandler(phoneNumber_Click);
             phoneLabel1Book1.AutoSize = true;
             phoneLabel1Book1.Location = new System.Drawing.Point(5, 22);
             phoneLabel1Book1.Name = "phoneLabel1Book1";

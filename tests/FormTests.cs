@@ -65,6 +65,26 @@ namespace Drarono.Tests
             Assert.NotNull(Receive(form, DeviceReadState.GetFirmware, "GetFirmware:", new byte[] { 0x01, 0x38 }));
             Assert.Equal(312, com.FirmwareVersion);
 
+            // Every password, the old built-in service one too, goes to the unit to be checked.
+            Timer enter = new Timer();
+            enter.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open is frmPasswordLock && open.DialogResult == DialogResult.None)
+                    {
+                        Get<TextBox>(open, "textPasswordLock").Text = "g009";
+                        open.DialogResult = DialogResult.OK;
+                        return;
+                    }
+                }
+            };
+            enter.Start();
+            Assert.ThrowsAny<InvalidOperationException>(delegate { Call(form, "Login"); });
+            enter.Dispose();
+            Assert.Equal(FTDIUserPrivilegies.Check, com.UserPrivilegies);
+            Assert.Equal(DeviceReadState.CheckServicePassword, Get<DeviceReadState>(form, "m_readState"));
+
             com.Connected = true;
             com.UserPrivilegies = FTDIUserPrivilegies.Check;
             Assert.NotNull(Receive(form, DeviceReadState.CheckServicePassword, "ServisPass:", new byte[] { 0 }));
@@ -188,6 +208,9 @@ namespace Drarono.Tests
             Click(form, "toolMenuDemo_Click");
             Click(form, "btGetPCDateTime_Click");
             Assert.InRange(Get<DateTimePicker>(form, "datetimeDeviceStd").Value, DateTime.Now.AddMinutes(-1), DateTime.Now);
+            // Offline the write fails, and only the error is shown.
+            string failure = Assert.Single(Answer(DialogResult.OK, delegate { Click(form, "btSavePCDateTime_Click"); }));
+            Assert.NotEqual("Datum uloženo do zařízení.", failure);
 
             Get<TextBox>(form, "oldPassword1Std").Text = "1234";
             Get<TextBox>(form, "newPassword1Std").Text = "5678";

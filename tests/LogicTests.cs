@@ -28,6 +28,7 @@ namespace Drarono.Tests
             Assert.Null(AIParser.AICodesConvert("99123"));
             Assert.Equal(new[] { "10", "21" }, AIParser.AICodesConvert("10LOT1\x1d" + "21SER\x1d" + "99XYZ").Select(p => p.Code));
             Assert.Equal(new[] { "01" }, AIParser.AICodesConvert("0112345678901231" + "11123").Select(p => p.Code));
+            Assert.Equal(new[] { "01" }, AIParser.AICodesConvert("0112345678901231" + "310").Select(p => p.Code));
         }
 
         [Fact]
@@ -81,7 +82,12 @@ namespace Drarono.Tests
             manager.Settings.PhoneBookNames[3] = "Jan Novák";
             manager.Save();
 
-            SESettingManager loaded = new SESettingManager(file);
+            SESettingManager loaded;
+            // Another program reading the file at the same time does not stop the settings loading.
+            using (File.OpenRead(file))
+            {
+                loaded = new SESettingManager(file);
+            }
             Assert.Equal(2, loaded.Settings.LanguageIndex);
             Assert.Equal("Jan Novák", loaded.Settings.PhoneBookNames[3]);
             loaded.Settings.LanguageIndex = 3;
@@ -127,6 +133,7 @@ namespace Drarono.Tests
         {
             Assert.Equal(0x811C9DC5u, new FNV().ComputeHash(new byte[0]));
             Assert.Equal(0x050C5D7Eu, new FNV().ComputeHash(Encoding.ASCII.GetBytes("a")));
+            Assert.Equal(0x095123u, new FNV(24).ComputeHash(Encoding.ASCII.GetBytes("a")));
             Assert.Equal("config.dat", Path.GetFileName(WorkingFolders.IniFilePath));
             Assert.True(WorkingFolders.CheckFilePermition(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())));
             Assert.False(WorkingFolders.CheckFilePermition(Path.Combine(Path.GetTempPath(), "missing-folder", "config.dat")));

@@ -191,7 +191,12 @@ namespace Drarono.Tests
             SESettingManager manager = new SESettingManager(Path.Combine(Path.GetTempPath(), "packet-tests.dat"));
             ObjectsCollection saved = Filled();
             manager.Save(file, saved);
-            ObjectsCollection loaded = (ObjectsCollection) manager.Load(file, new ObjectsCollection());
+            ObjectsCollection loaded;
+            // Another program reading the file at the same time does not stop the import.
+            using (File.OpenRead(file))
+            {
+                loaded = (ObjectsCollection) manager.Load(file, new ObjectsCollection());
+            }
             File.WriteAllText(file, "<ObjectsCollection><objectIn>");
 
             Assert.True(saved.Compare(loaded));
