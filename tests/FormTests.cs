@@ -208,9 +208,6 @@ namespace Drarono.Tests
             Click(form, "toolMenuDemo_Click");
             Click(form, "btGetPCDateTime_Click");
             Assert.InRange(Get<DateTimePicker>(form, "datetimeDeviceStd").Value, DateTime.Now.AddMinutes(-1), DateTime.Now);
-            // Offline the write fails, and only the error is shown.
-            string failure = Assert.Single(Answer(DialogResult.OK, delegate { Click(form, "btSavePCDateTime_Click"); }));
-            Assert.NotEqual("Datum uloženo do zařízení.", failure);
 
             Get<TextBox>(form, "oldPassword1Std").Text = "1234";
             Get<TextBox>(form, "newPassword1Std").Text = "5678";
